@@ -1,11 +1,5 @@
 using System.Collections.Generic;
 
-using System.Windows;
-using System.Windows.Controls;
-using System.Windows.Documents;
-using System.Windows.Ink;
-using System.Windows.Media.Animation;
-using FenbeNor_DWDM_Channels;
 
 
 
@@ -43,7 +37,7 @@ namespace DWDMChannels.Src.Classes
             // an empty list, not null.
             List<Canal> canais = new List<Canal>();
 
-            if (banda == CanalService.Banda.BANDA_C_AND && ghz == CanalService.GHz.F50GHz)
+            if (banda == CanalService.Banda.BANDA_C && ghz == CanalService.GHz.F50GHz)
             {
              // Emptiness doubles as the "not loaded" flag. A table that was built with no entries
              // would be rebuilt on every call.
@@ -55,7 +49,7 @@ namespace DWDMChannels.Src.Classes
              }
                     canais = CanalModel.canaisBandaCAnd50GHz;
             }
-            else if (banda == CanalService.Banda.BANDA_C_AND && ghz == CanalService.GHz.F100GHz)
+            else if (banda == CanalService.Banda.BANDA_C && ghz == CanalService.GHz.F100GHz)
             {
              if (CanalModel.canaisBandaCAnd100GHz.Count == 0)
              {
