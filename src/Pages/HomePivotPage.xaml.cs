@@ -39,8 +39,8 @@ namespace DWDMChannels.Src.Pages
         /// </summary>
         protected override void OnNavigatedTo(NavigationEventArgs e)
         {
-            CanalService.GetCanaisAsync(CanalService.Banda.BANDA_L, CanalService.GHz.F50GHz, AtualizaCanaisBancaL);
-            CanalService.GetCanaisAsync(CanalService.Banda.BANDA_C, CanalService.GHz.F50GHz, AtualizaCanaisBancaC);
+            CanalService.GetCanaisAsync(CanalService.Banda.BANDA_L, currentGHzBandaL, AtualizaCanaisBancaL);
+            CanalService.GetCanaisAsync(CanalService.Banda.BANDA_C, currentGHzBandaC, AtualizaCanaisBancaC);
              Log2NService.InitializeAsync (AtualizaListaLogB2);
         }
 
