@@ -39,8 +39,8 @@ namespace DWDMChannels.Src.Pages
         /// </summary>
         protected override void OnNavigatedTo(NavigationEventArgs e)
         {
-            CanalService.GetCanaisAsync(CanalService.Banda.BANDA_L, currentGHzBandaL, AtualizaCanaisBancaL);
-            CanalService.GetCanaisAsync(CanalService.Banda.BANDA_C, currentGHzBandaC, AtualizaCanaisBancaC);
+            CanalService.GetCanaisAsync(CanalService.Banda.BANDA_L, currentGHzBandaL, AtualizaCanaisBandaL);
+            CanalService.GetCanaisAsync(CanalService.Banda.BANDA_C, currentGHzBandaC, AtualizaCanaisBandaC);
              Log2NService.InitializeAsync (AtualizaListaLogB2);
         }
 
@@ -69,7 +69,7 @@ namespace DWDMChannels.Src.Pages
         /// this grid is restored, or the first channel if none was chosen yet. This assumes canais
         /// is non-empty.
         /// </summary>
-        private void AtualizaCanaisBancaC(List<Canal> canais,CanalService.GHz ghz)
+        private void AtualizaCanaisBandaC(List<Canal> canais,CanalService.GHz ghz)
         {
             ListBoxBandaC.ItemsSource = canais;
             Canal primeiroCanal = canais[0];
@@ -96,7 +96,7 @@ namespace DWDMChannels.Src.Pages
             ultimoGHz = ghzSelecionado;
         }
 
-        private void AtualizaCanaisBancaL(List<Canal> canais,CanalService.GHz ghz)
+        private void AtualizaCanaisBandaL(List<Canal> canais,CanalService.GHz ghz)
         {
             ListBoxBandaL.ItemsSource = canais;
 
@@ -180,7 +180,7 @@ namespace DWDMChannels.Src.Pages
                 // This must be assigned before the load, because the selection callbacks fired by
                 // the load read this field.
                 currentGHzBandaC = CanalService.GHz.F50GHz;
-                CanalService.GetCanaisAsync(CanalService.Banda.BANDA_C, CanalService.GHz.F50GHz, AtualizaCanaisBancaC);
+                CanalService.GetCanaisAsync(CanalService.Banda.BANDA_C, CanalService.GHz.F50GHz, AtualizaCanaisBandaC);
             }
         }
 
@@ -189,7 +189,7 @@ namespace DWDMChannels.Src.Pages
             if (currentGHzBandaC != CanalService.GHz.F100GHz)
             {
                 currentGHzBandaC = CanalService.GHz.F100GHz;
-                CanalService.GetCanaisAsync(CanalService.Banda.BANDA_C, CanalService.GHz.F100GHz, AtualizaCanaisBancaC);
+                CanalService.GetCanaisAsync(CanalService.Banda.BANDA_C, CanalService.GHz.F100GHz, AtualizaCanaisBandaC);
             }
         }
 
@@ -198,7 +198,7 @@ namespace DWDMChannels.Src.Pages
             if (currentGHzBandaL != CanalService.GHz.F50GHz)
             {
                 currentGHzBandaL = CanalService.GHz.F50GHz;
-                CanalService.GetCanaisAsync(CanalService.Banda.BANDA_L, CanalService.GHz.F50GHz, AtualizaCanaisBancaL);
+                CanalService.GetCanaisAsync(CanalService.Banda.BANDA_L, CanalService.GHz.F50GHz, AtualizaCanaisBandaL);
             }
         }
 
@@ -207,7 +207,7 @@ namespace DWDMChannels.Src.Pages
             if (currentGHzBandaL != CanalService.GHz.F100GHz)
             {
                 currentGHzBandaL = CanalService.GHz.F100GHz;
-                CanalService.GetCanaisAsync(CanalService.Banda.BANDA_L, CanalService.GHz.F100GHz, AtualizaCanaisBancaL);
+                CanalService.GetCanaisAsync(CanalService.Banda.BANDA_L, CanalService.GHz.F100GHz, AtualizaCanaisBandaL);
             }
         }
 
