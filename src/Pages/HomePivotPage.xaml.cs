@@ -115,26 +115,26 @@ namespace DWDMChannels.Src.Pages
             int selectedIndex = (sender as ListBox).SelectedIndex;
             if ( selectedIndex != -1)
             {
-                Canal canalSelecinado = (sender as ListBox).SelectedItem as Canal;
-                tbCanalBandaC.Text = canalSelecinado.Valor;
-                tbFrequenciaBandaC.Text = canalSelecinado.Frequencia;
-                tbLambdaBandaC.Text = canalSelecinado.Lambda;
+                Canal canalSelecionado = (sender as ListBox).SelectedItem as Canal;
+                tbCanalBandaC.Text = canalSelecionado.Valor;
+                tbFrequenciaBandaC.Text = canalSelecionado.Frequencia;
+                tbLambdaBandaC.Text = canalSelecionado.Lambda;
                 // This is stored under currentGHzBandaC, which the radio handlers update before
                 // loading. That ordering makes the selection made during a reload go to the new
                 // grid's slot.
-                atulizaUltimoCanalCSelecionado(currentGHzBandaC, canalSelecinado);
+                atualizaUltimoCanalCSelecionado(currentGHzBandaC, canalSelecionado);
             }
         }
 
-        private void atulizaUltimoCanalCSelecionado(CanalService.GHz ghz, Canal canalSelecinado)
+        private void atualizaUltimoCanalCSelecionado(CanalService.GHz ghz, Canal canalSelecionado)
         {
             if (ghz == CanalService.GHz.F50GHz)
             {
-                ultimoCanalC50 = canalSelecinado;
+                ultimoCanalC50 = canalSelecionado;
             }
             else if (ghz == CanalService.GHz.F100GHz)
             {
-                ultimoCanalC100 = canalSelecinado;
+                ultimoCanalC100 = canalSelecionado;
             }
         }
 
@@ -143,25 +143,25 @@ namespace DWDMChannels.Src.Pages
             int selectedIndex = (sender as ListBox).SelectedIndex;
             if ( selectedIndex != -1)
             {
-                Canal canalSelecinado = (sender as ListBox).SelectedItem as Canal;
-                tbCanalBandaL.Text = canalSelecinado.Valor;
-                tbFrequenciaBandaL.Text = canalSelecinado.Frequencia;
-                tbLambdaBandaL.Text = canalSelecinado.Lambda;
+                Canal canalSelecionado = (sender as ListBox).SelectedItem as Canal;
+                tbCanalBandaL.Text = canalSelecionado.Valor;
+                tbFrequenciaBandaL.Text = canalSelecionado.Frequencia;
+                tbLambdaBandaL.Text = canalSelecionado.Lambda;
                 // This is stored under currentGHzBandaL, which is set before the reload, so the
                 // memory for each grid stays separate.
-                atulizaUltimoCanalLSelecionado(currentGHzBandaL, canalSelecinado);
+                atualizaUltimoCanalLSelecionado(currentGHzBandaL, canalSelecionado);
             }
         }
 
-        private void atulizaUltimoCanalLSelecionado(CanalService.GHz ghz, Canal canalSelecinado)
+        private void atualizaUltimoCanalLSelecionado(CanalService.GHz ghz, Canal canalSelecionado)
         {
             if (ghz == CanalService.GHz.F50GHz)
             {
-                ultimoCanalL50 = canalSelecinado;
+                ultimoCanalL50 = canalSelecionado;
             }
             else if (ghz == CanalService.GHz.F100GHz)
             {
-                ultimoCanalL100 = canalSelecinado;
+                ultimoCanalL100 = canalSelecionado;
             }
         }
 
