@@ -166,7 +166,7 @@ namespace DWDMChannels.Src.Pages
         }
 
 
-        private void OnClickSobrer(object sender, EventArgs e)
+        private void OnClickSobre(object sender, EventArgs e)
         {
             Uri weburl = new Uri("/Src/Pages/SobrePage.xaml", UriKind.Relative);
             NavigationService.Navigate(weburl);
