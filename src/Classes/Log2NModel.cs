@@ -5,7 +5,7 @@ namespace DWDMChannels.Src.Classes
     class Log2NModel
     {
 
-        static List<Log2N> listOgLogsB2 = new List<Log2N>();
+        static List<Log2N> listOfLogsB2 = new List<Log2N>();
 
         /// <summary>
         /// The table is built on the first call and reused afterwards. An empty list is what
@@ -13,11 +13,11 @@ namespace DWDMChannels.Src.Classes
         /// </summary>
         public static List<Log2N> getListOfLogsB2()
         {
-            if (listOgLogsB2.Count == 0)
+            if (listOfLogsB2.Count == 0)
             {
-                listOgLogsB2 = loadLogsB2();
+                listOfLogsB2 = loadLogsB2();
             }
-            return listOgLogsB2;
+            return listOfLogsB2;
         }
 
         /// <summary>
